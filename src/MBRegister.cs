@@ -51,11 +51,7 @@ namespace DUT_Calibrator
         public int addr_fl_auto_send = 25;    
         public int addr_period_auto = 26;     
         public int addr_omni_net_mode = 27;   
-        /// <summary>
-        /// Shares register 12 with addr_U_t. Writing OMNI_ERROR overwrites the first word of the
-        /// U_T float, and writing U_T changes OMNI_ERROR.
-        /// </summary>
-        public int addr_omni_error = 12;      
+        public int addr_omni_error = 28;      
         public int addr_max_N = 29;
         float n_current=0;
         public int addr_N_point = 30;         
