@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Xml.Serialization;
-using DUT_Calibrator;
 using Xunit;
 
 namespace DUT_Calibrator.Tests
