@@ -154,16 +154,17 @@ namespace DUT_Calibrator.Tests
         [Fact]
         public void Profile_saves_and_loads_its_map_and_tables_but_not_reg()
         {
-            var m = new MBRegister { last_used_port = "/dev/ttyUSB0", adress = 5, addr_liter = 50, size = 7 };
+            var m = new MBRegister { last_used_port = "/dev/ttyUSB0", adress = 5, addr_liter = 50 };
             m.polinom[0] = new polinom { Stroka = "a0", Znachenie = 1.5f };
             m.otrezki[1] = new kus_lin { Nomer = 2, X = 100f, Y = 40f };
             var xs = new XmlSerializer(typeof(MBRegister));
             var sw = new StringWriter();
             xs.Serialize(sw, m);
-            Assert.DoesNotContain("<reg>", sw.ToString());
-            Assert.DoesNotContain("<size>", sw.ToString());
+            string xml = sw.ToString();
+            Assert.DoesNotContain("<reg>", xml);
+            Assert.DoesNotContain("<size>", xml);
 
-            var loaded = (MBRegister)xs.Deserialize(new StringReader(sw.ToString()));
+            var loaded = (MBRegister)xs.Deserialize(new StringReader(xml));
             Assert.Equal("/dev/ttyUSB0", loaded.last_used_port);
             Assert.Equal(5, loaded.adress);
             Assert.Equal("a0", loaded.polinom[0].Stroka);
