@@ -92,7 +92,7 @@ namespace DUT_Calibrator
                 float temp = GetRegsFLOAT(addr_dot_frequency);
                 return temp;
             }
-            set { SetRegsFLOAT(value, addr_dot_frequency); ; }
+            set { SetRegsFLOAT(value, addr_dot_frequency); }
         }
 
 
@@ -103,7 +103,7 @@ namespace DUT_Calibrator
                 float temp = GetRegsFLOAT(addr_dot_frequency_core);
                 return temp;
             }
-            set { SetRegsFLOAT(value, addr_dot_frequency_core); ; }
+            set { SetRegsFLOAT(value, addr_dot_frequency_core); }
         }
 
         public float DOT_PERIOD
@@ -113,7 +113,7 @@ namespace DUT_Calibrator
                 float temp = GetRegsFLOAT(addr_DOT_period);
                 return temp;
             }
-            set { SetRegsFLOAT(value, addr_DOT_period); ; }
+            set { SetRegsFLOAT(value, addr_DOT_period); }
         }
 
 
@@ -124,7 +124,7 @@ namespace DUT_Calibrator
                 float temp = GetRegsFLOAT(addr_DOT_period_core);
                 return temp;
             }
-            set { SetRegsFLOAT(value, addr_DOT_period_core); ; }
+            set { SetRegsFLOAT(value, addr_DOT_period_core); }
         }
 
         public float U_T
@@ -536,7 +536,7 @@ namespace DUT_Calibrator
                 float temp = GetRegsFLOAT(addr_F_min);
                 return temp;
             }
-            set { SetRegsFLOAT(value, addr_F_min); ; }
+            set { SetRegsFLOAT(value, addr_F_min); }
         }
 
         public float F_max
@@ -546,7 +546,7 @@ namespace DUT_Calibrator
                 float temp = GetRegsFLOAT(addr_F_max);
                 return temp;
             }
-            set { SetRegsFLOAT(value, addr_F_max); ; }
+            set { SetRegsFLOAT(value, addr_F_max); }
         }
 
         /// <summary>
@@ -632,7 +632,6 @@ namespace DUT_Calibrator
             // Overwrites two whole registers. A neighbouring field placed one register after a
             // float start would be clobbered, which is why float addresses step by 2.
             Buffer.BlockCopy(buff, 0, reg, index * 2, 4);
-            return;
         }
 
         public ushort GetRegsSHORT(int index)
@@ -654,7 +653,6 @@ namespace DUT_Calibrator
             Buffer.BlockCopy(f, 0, buff, 0, 2);
             Modbus.memrevercy(buff, 2);
             Buffer.BlockCopy(buff, 0, reg, index * 2, 2);
-            return;
         }
 
         public uint GetRegsLONG(int index)
@@ -676,7 +674,6 @@ namespace DUT_Calibrator
             Buffer.BlockCopy(f, 0, buff, 0, 4);
             Modbus.memrevercy(buff, 4);
             Buffer.BlockCopy(buff, 0, reg, index * 2, 4);
-            return;
         }
 
     }
