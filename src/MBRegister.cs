@@ -69,8 +69,7 @@ namespace DUT_Calibrator
         {
             get
             {
-              float temp = GetRegsFLOAT(addr_liter);              
-              return temp;
+                return GetRegsFLOAT(addr_liter);
             }
             set { SetRegsFLOAT(value, addr_liter); }
         }
@@ -79,8 +78,7 @@ namespace DUT_Calibrator
         {
             get 
             {
-                float temp = GetRegsFLOAT(addr_procent_l);
-                return temp;
+                return GetRegsFLOAT(addr_procent_l);
             }
             set { SetRegsFLOAT(value, addr_procent_l); }
         }
@@ -89,8 +87,7 @@ namespace DUT_Calibrator
         {
             get
             {
-                float temp = GetRegsFLOAT(addr_dot_frequency);
-                return temp;
+                return GetRegsFLOAT(addr_dot_frequency);
             }
             set { SetRegsFLOAT(value, addr_dot_frequency); }
         }
@@ -100,8 +97,7 @@ namespace DUT_Calibrator
         {
             get
             {
-                float temp = GetRegsFLOAT(addr_dot_frequency_core);
-                return temp;
+                return GetRegsFLOAT(addr_dot_frequency_core);
             }
             set { SetRegsFLOAT(value, addr_dot_frequency_core); }
         }
@@ -110,8 +106,7 @@ namespace DUT_Calibrator
         {
             get
             {
-                float temp = GetRegsFLOAT(addr_DOT_period);
-                return temp;
+                return GetRegsFLOAT(addr_DOT_period);
             }
             set { SetRegsFLOAT(value, addr_DOT_period); }
         }
@@ -121,8 +116,7 @@ namespace DUT_Calibrator
         {
             get
             {
-                float temp = GetRegsFLOAT(addr_DOT_period_core);
-                return temp;
+                return GetRegsFLOAT(addr_DOT_period_core);
             }
             set { SetRegsFLOAT(value, addr_DOT_period_core); }
         }
@@ -131,8 +125,7 @@ namespace DUT_Calibrator
         {
             get
             {
-                float temp = GetRegsFLOAT(addr_U_t);
-                return temp;
+                return GetRegsFLOAT(addr_U_t);
             }
             set { SetRegsFLOAT(value, addr_U_t); }
         }
@@ -141,8 +134,7 @@ namespace DUT_Calibrator
         {
             get
             {
-                Int16 temp = (short)GetRegsSHORT(addr_t);
-                return (Int16)temp;
+                return (short)GetRegsSHORT(addr_t);
             }
             set { SetRegsSHORT((ushort)value, addr_t); }
         }
@@ -205,8 +197,7 @@ namespace DUT_Calibrator
         {
             get
             {
-                ulong temp = GetRegsLONG(addr_version_po);
-                return temp;
+                return GetRegsLONG(addr_version_po);
             }
             // Convert.ToUInt32 throws OverflowException for values above uint.MaxValue instead of
             // truncating, so only 32 bits ever reach the registers.
@@ -270,8 +261,7 @@ namespace DUT_Calibrator
         {
             get
             {
-                ushort temp = GetRegsSHORT(addr_time);
-                return temp;
+                return GetRegsSHORT(addr_time);
             }
             set { SetRegsSHORT(value, addr_time); }
         }
@@ -280,13 +270,10 @@ namespace DUT_Calibrator
         {
             get
             {
-                float temp = GetRegsFLOAT(addr_alfa);
                 // The stored register holds 3.5 divided by the shown value. The getter inverts it
                 // back, so a stored 0.5 displays as 7.
-                float alfa_b=7f/2f;
                 // A stored 0 gives an infinite result, because float division does not throw.
-                float alfa_p = alfa_b/temp;
-                return alfa_p;               
+                return 3.5f / GetRegsFLOAT(addr_alfa);
             }
             set
             {
@@ -294,8 +281,7 @@ namespace DUT_Calibrator
                 // stored coefficient at or below 0.7, for example 5 gives 0.7 and 35 gives 0.1.
                 // Any input below 5, including zero or a negative, is stored as 0.7.
                 if (value < 5f) value = 5f;
-                float alfa_r = 7f / 2f;
-                value = alfa_r / value;
+                value = 3.5f / value;
                 // Unreachable after the clamp above, since 3.5/5 is already below 1. It is a
                 // second bound on the stored coefficient.
                 if (value > 1) value = 1f;
@@ -338,8 +324,7 @@ namespace DUT_Calibrator
         {
             get
             {
-                ushort temp = GetRegsSHORT(addr_period_auto);
-                return temp;
+                return GetRegsSHORT(addr_period_auto);
             }
             set { SetRegsSHORT(value, addr_period_auto); }
         }
@@ -373,8 +358,7 @@ namespace DUT_Calibrator
         {
             get
             {
-                ushort temp = GetRegsSHORT(addr_omni_error);
-                return temp;
+                return GetRegsSHORT(addr_omni_error);
             }
             set { SetRegsSHORT(value, addr_omni_error); }
         }
@@ -385,8 +369,7 @@ namespace DUT_Calibrator
         {
             get
             {
-                ushort temp = GetRegsSHORT(addr_max_N);
-                return temp;
+                return GetRegsSHORT(addr_max_N);
             }
             set { SetRegsSHORT(value, addr_max_N); }
         }
@@ -396,18 +379,15 @@ namespace DUT_Calibrator
             get 
             {
                 // In type_appr_0 mode the count is MAX_N times LITER, scaled by the X of segment
-                // N_POINT-1. Otherwise it is a percentage of MAX_N truncated to a whole number.
+                // N_POINT-1. Otherwise it is a percentage of MAX_N rounded to a whole number.
                 // For example, PROSENT_L 50 with MAX_N 40 gives 20.
                 if (TYPE_APPR == Properties.Settings.Default.type_appr_0)
                 {
-                    float temp_A_max_N;
-                    temp_A_max_N = MAX_N * LITER;
-                    float temp_N_current=0.0f;
+                    n_current = 0;
                     // N_POINT 0 would index otrezki[-1], so the result stays 0 instead. otrezki
                     // entries start null, so a point must be loaded before this runs.
                     if (N_POINT != 0)
-                        temp_N_current = temp_A_max_N / Convert.ToInt32(otrezki[N_POINT - 1].X);
-                    n_current = temp_N_current;
+                        n_current = MAX_N * LITER / Convert.ToInt32(otrezki[N_POINT - 1].X);
                 }
                 else
                     n_current = Convert.ToInt32(PROSENT_L*MAX_N/100);
@@ -427,8 +407,7 @@ namespace DUT_Calibrator
         {
             get
             {
-                ushort temp = GetRegsSHORT(addr_N_point);
-                return temp;
+                return GetRegsSHORT(addr_N_point);
             }
             set { SetRegsSHORT(value, addr_N_point); }
         }
@@ -451,8 +430,7 @@ namespace DUT_Calibrator
         {
             get
             {
-                ushort temp = GetRegsSHORT(addr_id);
-                return temp;
+                return GetRegsSHORT(addr_id);
             }
             set { SetRegsSHORT(value, addr_id); }
         }
@@ -461,8 +439,7 @@ namespace DUT_Calibrator
         {
             get
             {
-                ulong temp = GetRegsLONG(addr_baudrate);
-                return temp;
+                return GetRegsLONG(addr_baudrate);
             }
             set 
             { 
@@ -523,8 +500,7 @@ namespace DUT_Calibrator
         {
             get
             {
-                ushort temp = GetRegsSHORT(addr_password);
-                return temp;
+                return GetRegsSHORT(addr_password);
             }
             set { SetRegsSHORT(value, addr_password); }
         }
@@ -533,8 +509,7 @@ namespace DUT_Calibrator
         {
             get
             {
-                float temp = GetRegsFLOAT(addr_F_min);
-                return temp;
+                return GetRegsFLOAT(addr_F_min);
             }
             set { SetRegsFLOAT(value, addr_F_min); }
         }
@@ -543,8 +518,7 @@ namespace DUT_Calibrator
         {
             get
             {
-                float temp = GetRegsFLOAT(addr_F_max);
-                return temp;
+                return GetRegsFLOAT(addr_F_max);
             }
             set { SetRegsFLOAT(value, addr_F_max); }
         }
@@ -570,10 +544,9 @@ namespace DUT_Calibrator
         {
             get
             {
-                double temp = CHASTOTA;
                 // Uses the current culture for the decimal separator. Frequency is shown to 1
                 // decimal place, while voltage below uses 3.
-                return Math.Round(temp, 1).ToString();
+                return Math.Round(CHASTOTA, 1).ToString();
             }
         }
 
@@ -593,8 +566,7 @@ namespace DUT_Calibrator
         {
             get
             {
-                double temp = VOLTAGE;
-                return Math.Round(temp,3).ToString();
+                return Math.Round(VOLTAGE, 3).ToString();
             }
         }
 
